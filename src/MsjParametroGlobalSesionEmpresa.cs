@@ -1,0 +1,7 @@
+namespace UtilesGenerales
+{
+    public class MsjParametroGlobalSesionEmpresa
+    {
+        public const string RecuperandoParametrosGlobales = "PgsMsj1000000001";
+    }
+}
