@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.Entity;
 using System.Linq;
 using System.Data.Entity.Infrastructure;
-using UtilesGenerales.Constantes;
 
 using UtilesGenerales.Excepciones;
 
@@ -23,7 +22,7 @@ namespace UtilesGenerales
             }
             catch (Exception E)
             {
-                throw new ConnectionPsigException(Constantes.Constantes.GetDescripcion(100), E, 100);
+                throw new ConnectionPsigException(Constantes.GetDescripcion(100), E, 100);
             }
         }
 
@@ -36,11 +35,11 @@ namespace UtilesGenerales
             }
             catch (DbException E)
             {
-                throw new PsigException(Constantes.Constantes.GetDescripcion(104), E, 105);
+                throw new PsigException(Constantes.GetDescripcion(104), E, 105);
             }
             catch (Exception E)
             {
-                throw new PsigException(Constantes.Constantes.GetDescripcion(104), E, 200);
+                throw new PsigException(Constantes.GetDescripcion(104), E, 200);
             }
         }
         public static void CerrarConexion(DbContext pContexto,bool pAbriYoLaTransaccion)
@@ -61,7 +60,7 @@ namespace UtilesGenerales
             catch (Exception E)
             {
                 pContexto.Database.Connection.Close();
-                throw new TransactionPsigException(Constantes.Constantes.GetDescripcion(120), E, 120);
+                throw new TransactionPsigException(Constantes.GetDescripcion(120), E, 120);
             }
         }
 
@@ -74,7 +73,7 @@ namespace UtilesGenerales
             catch (Exception E)
             {
                 pContexto.Database.Connection.Close();
-                throw new TransactionPsigException(Constantes.Constantes.GetDescripcion(120), E, 120);
+                throw new TransactionPsigException(Constantes.GetDescripcion(120), E, 120);
 
             }
         }

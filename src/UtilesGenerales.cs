@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using Recursos;
 using Interfaces;
-using LogEntidad;
 using System.Diagnostics.Contracts;
 using System.Xml.Serialization;
 using System.Data.OleDb;

@@ -1,0 +1,9 @@
+namespace SevenInterfaces
+{
+    public enum Nivel
+    {
+        Error,
+        Advertencia,
+        Mensaje
+    }
+}
