@@ -161,7 +161,7 @@ namespace UtilesGenerales
                 return "ManejadorMotor.Postgres, ManejadorPostgres"; ;
             }else if ("MYSQL" == pMotor)
             {
-                return "ManejadorMotor.Postgres, ManejadorPostgres"; ;
+                return "ManejadorMotor.MySQL, ManejadorMySQL"; ;
             }
             else if ("INFORMIX" == pMotor)
             {

@@ -559,7 +559,7 @@ namespace UtilesGenerales
         {
             List<ClassInformation> alClasses = new List<ClassInformation>();
             String pRutaBin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin");
-            pStartWith = pRutaBin + "\\" + pStartWith;
+            pStartWith = pRutaBin + Path.DirectorySeparatorChar + pStartWith;
             string[] pArchivos = Directory.GetFiles(pRutaBin);
             foreach (string s in pArchivos.Where(s => s.StartsWith(pStartWith)))
             {
@@ -722,7 +722,7 @@ namespace UtilesGenerales
 
         public static string GetMetodoQueEstoy()
         {
-            string fClase = GetClaseQueEstoy();
+            string fClase = new StackFrame(1).GetMethod().ReflectedType.Name;
             return GetStack(new StackTrace(), fClase);
         }
 
@@ -734,7 +734,7 @@ namespace UtilesGenerales
 
         public static string GetClaseYMetodoQueEstoy()
         {
-            string fClase = GetClaseQueEstoy();
+            string fClase = new StackFrame(1).GetMethod().ReflectedType.Name;
             string fMetodo = GetStack(new StackTrace(), fClase);
             return fClase + "," + fMetodo;
         }

@@ -52,20 +52,23 @@ namespace UtilesEF
 
         /// <summary>
         /// Builds the primary key JSON as a list of Clave/Valor pairs in EntityKeyValues order. A
-        /// key of Id=5 gives [{"Clave":"Id","Valor":"5"}]. The EntityKey must be non-null, so
-        /// entries for added entities with temporary keys need care.
+        /// key of Id=5 gives [{"Clave":"Id","Valor":"5"}]. An added entity's key is temporary and
+        /// holds no values until it is saved, so its current key values are used instead.
         /// </summary>
         public static string GetEntityKeys(System.Data.Entity.Core.Objects.ObjectStateEntry pObjectStateEntity)
         {
             List<PkEntidad> lPksEntidad = new List<PkEntidad>();
+            var fEntityKeyValues = pObjectStateEntity.EntityKey.IsTemporary
+                ? pObjectStateEntity.EntitySet.ElementType.KeyMembers.Select(k => new System.Data.Entity.Core.EntityKeyMember(k.Name, pObjectStateEntity.CurrentValues[k.Name])).ToArray()
+                : pObjectStateEntity.EntityKey.EntityKeyValues;
 
-            for (int i = 0; i < pObjectStateEntity.EntityKey.EntityKeyValues.Length; i++)
+            for (int i = 0; i < fEntityKeyValues.Length; i++)
             {
                 PkEntidad pk = new PkEntidad();
-                pk.Clave = pObjectStateEntity.EntityKey.EntityKeyValues[i].Key;
+                pk.Clave = fEntityKeyValues[i].Key;
                 // Key values are stored as their ToString text, so the culture affects dates and
                 // decimals.
-                pk.Valor = pObjectStateEntity.EntityKey.EntityKeyValues[i].Value.ToString();
+                pk.Valor = fEntityKeyValues[i].Value.ToString();
                 lPksEntidad.Add(pk);
             }
             return JsonConvert.SerializeObject(lPksEntidad, Formatting.None, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
