@@ -123,8 +123,8 @@ namespace UtilesEF
 
         /// <summary>
         /// Builds a deletion record whose fields carry the value in ValorAnterior and null in
-        /// ValorActual. pME is created when null, which is why it is passed by ref. Unlike the
-        /// other builders, this record sets listaMCE and leaves Campo unset.
+        /// ValorActual. pME is created when null, which is why it is passed by ref. This record
+        /// sets listaMCE and leaves Campo unset.
         /// </summary>
         public static void CargarModificacionesEntidadBaja(DbContext pContext, Object pEntidad, ref List<ModificacionesEntidades> pME, string pPrograma, long? pIdUsuario)
         {
@@ -225,8 +225,10 @@ namespace UtilesEF
                     fielAlta.Add(micampos);
                 }
             }
-            // Campo holds the serialized field list as JSON. listaMCE is left unset in this path.
+            // Campo holds the serialized field list as JSON, and listaMCE the same list, so that
+            // CargarModificacionesEntidadAlta can merge into this record.
             me.Campo = JsonConvert.SerializeObject(fielAlta, Formatting.None, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
+            me.listaMCE = fielAlta;
             me.AuditoEnSeven = pAuditaEnSistema;
             return me;
         }
@@ -287,11 +289,12 @@ namespace UtilesEF
 
 
             // Added entries have no original values, so they use the insert-style snapshot.
-            foreach (var entry in ((System.Data.Entity.Infrastructure.IObjectContextAdapter)pContext).ObjectContext.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Added).ToList())
+            // Relationship entries (independent associations) have no entity and are skipped.
+            foreach (var entry in ((System.Data.Entity.Infrastructure.IObjectContextAdapter)pContext).ObjectContext.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Added).Where(e => !e.IsRelationship).ToList())
             {
                 pDiccionario.Add(GetModificacionesEntidades(pContext, entry.Entity, pPrograma, pIdUsuario, pAuditaEnSistema));
             }
-            foreach (var entry in ((System.Data.Entity.Infrastructure.IObjectContextAdapter)pContext).ObjectContext.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Deleted).ToList())
+            foreach (var entry in ((System.Data.Entity.Infrastructure.IObjectContextAdapter)pContext).ObjectContext.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Deleted).Where(e => !e.IsRelationship).ToList())
             {
                 // For "Eliminar Rol Empresa Usuario", MotivoCreate from pEntidad is copied onto
                 // every deleted entity that exposes it, provided pEntidad has a non-empty value.
@@ -304,7 +307,7 @@ namespace UtilesEF
                     string motivo = (string)pEntidad.GetType().GetProperty("MotivoCreate").GetValue(pEntidad, null);
                     if (!string.IsNullOrEmpty(motivo))
                     {
-                        entry.Entity.GetType().GetProperty("MotivoCreate").SetValue(entry.Entity, motivo, null);
+                        entry.Entity.GetType().GetProperty("MotivoCreate")?.SetValue(entry.Entity, motivo, null);
                     }
 
                 }

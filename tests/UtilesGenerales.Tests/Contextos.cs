@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
@@ -24,6 +25,12 @@ namespace SevenDatos
         public long Id { get; set; }
         public long IdUsuario { get; set; }
         public string Terminal { get; set; }
+    }
+
+    public class Rol
+    {
+        public long Id { get; set; }
+        public List<Sesion> Sesiones { get; set; }
     }
 }
 
@@ -58,6 +65,7 @@ namespace UtilesGenerales.Tests
             fBuilder.Conventions.Remove<PluralizingEntitySetNameConvention>();
             fBuilder.Entity<PsigDatos.Articulo>();
             fBuilder.Entity<SevenDatos.Sesion>();
+            fBuilder.Entity<SevenDatos.Rol>().HasMany(r => r.Sesiones).WithMany();
             return fBuilder.Build(new DbProviderInfo(pProveedor, "2008")).Compile();
         }
 

@@ -99,18 +99,41 @@ namespace UtilesGenerales.Tests
             {
                 var fBorrado = new Articulo { Id = 3, Nombre = "Tuerca", Stock = 5, MotivoCreate = "" };
                 var fOrigen = new Articulo { Id = 9, MotivoCreate = "Desde PSIG" };
+                var fSesion = new Sesion { Id = 4, IdUsuario = 77, Terminal = "T1" };
                 fContexto.Set<Articulo>().Attach(fBorrado);
+                fContexto.Set<Sesion>().Attach(fSesion);
                 var fRegistros = new List<ModificacionesEntidades>();
 
                 CargarDatosEntidadADiccionario(fContexto, fBorrado, Metodos.Delete, fRegistros, "Eliminar Articulo", 9);
                 Assert.Equal("Tuerca", Campos(fRegistros[0]).Single(c => c.Campo == "Nombre").ValorActual);
                 fContexto.Set<Articulo>().Remove(fBorrado);
+                fContexto.Set<Sesion>().Remove(fSesion);
 
+                // Sesion has no MotivoCreate: it is recorded without one.
                 CargarDatosEntidadADiccionario(fContexto, fOrigen, Metodos.Update, fRegistros, "Eliminar Rol Empresa Usuario", 9);
-                var fCampos = Campos(fRegistros[1]);
+                Assert.Equal(3, fRegistros.Count);
+                var fCampos = Campos(fRegistros.Single(r => r.Entidad == "Articulo" && r != fRegistros[0]));
                 Assert.Equal("Tuerca", fCampos.Single(c => c.Campo == "Nombre").ValorAnterior);
                 Assert.Equal("Desde PSIG", fCampos.Single(c => c.Campo == "MotivoCreate").ValorAnterior);
                 Assert.All(fCampos, c => Assert.Null(c.ValorActual));
+            }
+        }
+
+        [Fact]
+        public void UpdateSaltaLosVinculosEntreEntidades()
+        {
+            using (DbContext fContexto = Contextos.SinServidor())
+            {
+                var fSesion = new Sesion { Id = 4, IdUsuario = 77, Terminal = "T1" };
+                var fRol = new Rol { Id = 1, Sesiones = new List<Sesion>() };
+                var fOtroRol = new Rol { Id = 2, Sesiones = new List<Sesion> { fSesion } };
+                fContexto.Set<Rol>().Attach(fRol);
+                fContexto.Set<Rol>().Attach(fOtroRol);
+                fOtroRol.Sesiones.Remove(fSesion);
+                fRol.Sesiones.Add(fSesion);
+                var fRegistros = new List<ModificacionesEntidades>();
+                CargarDatosEntidadADiccionario(fContexto, fRol, Metodos.Update, fRegistros, "Modificar Rol", 9);
+                Assert.Empty(fRegistros);
             }
         }
 
@@ -147,9 +170,12 @@ namespace UtilesGenerales.Tests
                 fArticulo.Stock = 7;
                 CargarModificacionesEntidadAlta(fContexto, fArticulo, ref fRegistros, "Modificar Articulo", 9);
                 CargarModificacionesEntidadAlta(fContexto, fOtro, ref fRegistros, "Modificar Articulo", 9);
+                fOtro.Stock = 3;
+                CargarModificacionesEntidadAlta(fContexto, fOtro, ref fRegistros, "Modificar Articulo", 9);
 
                 Assert.Equal(2, fRegistros.Count);
                 Assert.Equal("[{\"Clave\":\"Id\",\"Valor\":\"6\"}]", fRegistros[1].PkEntidad);
+                Assert.Equal("3", fRegistros[1].listaMCE.Single(c => c.Campo == "Stock").ValorActual);
                 var fCambio = Assert.Single(JsonConvert.DeserializeObject<List<ModificacionesCamposEntidades>>(CargarAtributoCampo(fRegistros[0].listaMCE)));
                 Assert.Equal(new[] { "Stock", "10", "7" }, new[] { fCambio.Campo, fCambio.ValorAnterior, fCambio.ValorActual });
             }
