@@ -51,7 +51,7 @@ namespace UtilesGenerales
         public const string Excepcion = "Excepcion";
         public const string Logins = "Logins";
         public const string Usuarios = "Usuarios";
-        public const string Error = "";
+        public const string Error = "Error";
         public const string Advertencia = "Advertencia";
         public const string Anulacion = "Anulacion";
         public const string Desanulacion = "Desanulacion";
