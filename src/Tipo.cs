@@ -25,21 +25,24 @@ namespace UtilesGenerales
 
         public static List<Tipo> GetAllTipos()
         {
-            if (Tipos.Count == 0)
+            lock (Tipos)
             {
-                string strKeyTipo = "Tipo";
+                if (Tipos.Count == 0)
+                {
+                    string strKeyTipo = "Tipo";
 
-                var rm = new System.Resources.ResourceManager(typeof(Entidades));
-                var tipoString = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Cadena), Value = TipoDato.Cadena, ValidoEncriptado = true };
-                var tipoNumero = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Numero), Value = TipoDato.Numero , ValidoEncriptado = false };
-                var tipoFecha = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Fecha), Value = TipoDato.Fecha, ValidoEncriptado = false };
-                var tipoBool = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Bool), Value = TipoDato.Bool, ValidoEncriptado = false };
-                var tipoBytesArray = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.ArrayBytes), Value = TipoDato.ArrayBytes, ValidoEncriptado = false };
-                Tipos.Add(tipoString);
-                Tipos.Add(tipoNumero);
-                Tipos.Add(tipoFecha);
-                Tipos.Add(tipoBool);
-                Tipos.Add(tipoBytesArray);
+                    var rm = new System.Resources.ResourceManager(typeof(Entidades));
+                    var tipoString = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Cadena), Value = TipoDato.Cadena, ValidoEncriptado = true };
+                    var tipoNumero = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Numero), Value = TipoDato.Numero , ValidoEncriptado = false };
+                    var tipoFecha = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Fecha), Value = TipoDato.Fecha, ValidoEncriptado = false };
+                    var tipoBool = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.Bool), Value = TipoDato.Bool, ValidoEncriptado = false };
+                    var tipoBytesArray = new Tipo { Text = rm.GetString(strKeyTipo + TipoDato.ArrayBytes), Value = TipoDato.ArrayBytes, ValidoEncriptado = false };
+                    Tipos.Add(tipoString);
+                    Tipos.Add(tipoNumero);
+                    Tipos.Add(tipoFecha);
+                    Tipos.Add(tipoBool);
+                    Tipos.Add(tipoBytesArray);
+                }
             }
             return Tipos;
         }
@@ -59,7 +62,7 @@ namespace UtilesGenerales
                 case TipoDato.Bool:
                     return "Bool";
 
-                case "byte[]":
+                case TipoDato.ArrayBytes:
                     return "Archivo";
 
                 default:

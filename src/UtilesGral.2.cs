@@ -28,6 +28,7 @@ namespace UtilesGenerales
         private const string FechaFormatIdProceso = "ddMMyyyyHHmmssffffff";
 
         private static bool IsMappingManejadoresLoaded = false;
+        private static readonly object BloqueoMapManejadores = new object();
         private static Dictionary<String, String> MapManejadores { get; set; }
 
         private static void LoadMappingManejadores()
@@ -101,12 +102,14 @@ namespace UtilesGenerales
         /// </summary>
         public static string GetManejadorClass(string pCodigoManejador)
         {
-            if (!IsMappingManejadoresLoaded)
+            lock (BloqueoMapManejadores)
             {
-                // The flag is set before the map is filled.
-                IsMappingManejadoresLoaded = true;
-                MapManejadores = new Dictionary<String, String>();
-                LoadMappingManejadores();
+                if (!IsMappingManejadoresLoaded)
+                {
+                    MapManejadores = new Dictionary<String, String>();
+                    LoadMappingManejadores();
+                    IsMappingManejadoresLoaded = true;
+                }
             }
 
 
@@ -153,10 +156,11 @@ namespace UtilesGenerales
         /// </summary>
         public static int Hora2Int()
         {
+            TimeSpan fHora = DateTime.Now.TimeOfDay;
             return
-                Convert.ToInt32(DateTime.Now.TimeOfDay.Hours) * 10000 +
-                Convert.ToInt32(DateTime.Now.TimeOfDay.Minutes) * 100 +
-                Convert.ToInt32(DateTime.Now.TimeOfDay.Seconds);
+                Convert.ToInt32(fHora.Hours) * 10000 +
+                Convert.ToInt32(fHora.Minutes) * 100 +
+                Convert.ToInt32(fHora.Seconds);
         }
 
         /// <summary>
@@ -165,11 +169,12 @@ namespace UtilesGenerales
         /// </summary>
         public static int HoraInt()
         {
+            TimeSpan fHora = DateTime.Now.TimeOfDay;
             return
-                Convert.ToInt32(DateTime.Now.TimeOfDay.Hours) * 1000000 +
-                Convert.ToInt32(DateTime.Now.TimeOfDay.Minutes) * 10000 +
-                Convert.ToInt32(DateTime.Now.TimeOfDay.Seconds) * 100 +
-                (Convert.ToInt32(DateTime.Now.TimeOfDay.Milliseconds) / 10);
+                Convert.ToInt32(fHora.Hours) * 1000000 +
+                Convert.ToInt32(fHora.Minutes) * 10000 +
+                Convert.ToInt32(fHora.Seconds) * 100 +
+                (Convert.ToInt32(fHora.Milliseconds) / 10);
         }
 
         public static string GetTerminal()
@@ -640,6 +645,7 @@ namespace UtilesGenerales
                 }
                 String fServiceName = (String)fRegistroNetwork.GetValue("ServiceName");
                 String fDescription = (String)fRegistroNetwork.GetValue("Description");
+                fRegistroNetwork.Close();
                 string fKeyInterfazTcpIp = fKeyAntesInterfaz + @"Tcpip\Parameters\Interfaces\" + fServiceName;
                 fRegistroInterfazTcpIp = fRegistroMaquina.OpenSubKey(fKeyInterfazTcpIp);
                 if (fRegistroInterfazTcpIp == null)

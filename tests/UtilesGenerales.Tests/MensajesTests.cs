@@ -35,8 +35,8 @@ namespace UtilesGenerales.Tests
         public void GetTipoNombreYEsVaidoSiguenLosTiposDeDato()
         {
             Assert.Equal("Numero", TipoDato.GetTipoNombre(TipoDato.Numero));
-            Assert.Equal("Archivo", TipoDato.GetTipoNombre("byte[]"));
-            Assert.Equal("", TipoDato.GetTipoNombre(TipoDato.ArrayBytes));
+            Assert.Equal("Archivo", TipoDato.GetTipoNombre(TipoDato.ArrayBytes));
+            Assert.Equal("", TipoDato.GetTipoNombre("byte[]"));
             Assert.True(TipoDato.EsVaido(TipoDato.ArrayBytes));
             Assert.False(TipoDato.EsVaido("byte[]"));
         }
