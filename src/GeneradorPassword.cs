@@ -116,7 +116,7 @@ namespace UtilesGenerales
 
             if (pMatriz == null || pMatriz.Split('\n').Length != mLargoMatriz)
             {
-                throw new Excepciones.PsigException(Constantes.GetDescripcion(500),500);
+                throw new Excepciones.PsigException(Constantes.GetDescripcion(Constantes.LargoMatriz), Constantes.LargoMatriz);
             }
 
             for (int i = 0; i < mLargoMatriz; i++)
@@ -125,7 +125,7 @@ namespace UtilesGenerales
 
                 if (linea.Length != mLargoMatriz)
                 {
-                    throw new Excepciones.PsigException(Constantes.GetDescripcion(500), 500);
+                    throw new Excepciones.PsigException(Constantes.GetDescripcion(Constantes.LargoMatriz), Constantes.LargoMatriz);
                 }
 
                 for (int j = 0; j < mLargoMatriz; j++)
@@ -136,7 +136,7 @@ namespace UtilesGenerales
                     }
                     catch (Exception e)
                     {
-                        throw new Excepciones.PsigException(Constantes.GetDescripcion(501), e, 501);
+                        throw new Excepciones.PsigException(Constantes.GetDescripcion(Constantes.MatrizNumero), e, Constantes.MatrizNumero);
                     }
                 }
             }

@@ -22,7 +22,7 @@ namespace UtilesGenerales
             }
             catch (Exception E)
             {
-                throw new ConnectionPsigException(Constantes.GetDescripcion(100), E, 100);
+                throw new ConnectionPsigException(Constantes.GetDescripcion(Constantes.ConnectionOpenException), E, Constantes.ConnectionOpenException);
             }
         }
 
@@ -35,11 +35,11 @@ namespace UtilesGenerales
             }
             catch (DbException E)
             {
-                throw new PsigException(Constantes.GetDescripcion(104), E, 105);
+                throw new PsigException(Constantes.GetDescripcion(Constantes.ConnectionClosedException), E, Constantes.DbException);
             }
             catch (Exception E)
             {
-                throw new PsigException(Constantes.GetDescripcion(104), E, 200);
+                throw new PsigException(Constantes.GetDescripcion(Constantes.ConnectionClosedException), E, Constantes.Exception);
             }
         }
         public static void CerrarConexion(DbContext pContexto,bool pAbriYoLaTransaccion)
@@ -60,7 +60,7 @@ namespace UtilesGenerales
             catch (Exception E)
             {
                 pContexto.Database.Connection.Close();
-                throw new TransactionPsigException(Constantes.GetDescripcion(120), E, 120);
+                throw new TransactionPsigException(Constantes.GetDescripcion(Constantes.TransactionBeginException), E, Constantes.TransactionBeginException);
             }
         }
 
@@ -73,7 +73,7 @@ namespace UtilesGenerales
             catch (Exception E)
             {
                 pContexto.Database.Connection.Close();
-                throw new TransactionPsigException(Constantes.GetDescripcion(120), E, 120);
+                throw new TransactionPsigException(Constantes.GetDescripcion(Constantes.TransactionBeginException), E, Constantes.TransactionBeginException);
 
             }
         }

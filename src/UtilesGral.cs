@@ -533,7 +533,7 @@ namespace UtilesGenerales
             }
             catch (Exception ex)
             {
-                throw new PsigException(String.Format(Constantes.GetDescripcion(363),arr[0]), ex, 151);
+                throw new PsigException(String.Format(Constantes.GetDescripcion(Constantes.ErrorCargandoEnsamblado),arr[0]), ex, Constantes.LoadAssemblyException);
             }
         }
 
@@ -551,7 +551,7 @@ namespace UtilesGenerales
             }
             catch (Exception ex)
             {
-                throw new PsigException(String.Format(Constantes.GetDescripcion(363), arr[0]), ex, 151);
+                throw new PsigException(String.Format(Constantes.GetDescripcion(Constantes.ErrorCargandoEnsamblado), arr[0]), ex, Constantes.LoadAssemblyException);
             }
         }
 
@@ -631,7 +631,7 @@ namespace UtilesGenerales
             RegistryKey fRegistroNetworks = fRegistroMaquina.OpenSubKey(fKeyNetworks);
             if (fRegistroNetworks == null)
             {
-                throw new PsigException(Constantes.GetDescripcion(200) + Environment.NewLine + @"No encontré: " + fKeyNetworks, 200);
+                throw new PsigException(Constantes.GetDescripcion(Constantes.Exception) + Environment.NewLine + @"No encontré: " + fKeyNetworks, Constantes.Exception);
             }
             String[] fNetworkCards = fRegistroNetworks.GetSubKeyNames();
             fRegistroNetworks.Close();
@@ -641,7 +641,7 @@ namespace UtilesGenerales
                 RegistryKey fRegistroNetwork = fRegistroMaquina.OpenSubKey(fKeyDesc);
                 if (fRegistroNetwork == null)
                 {
-                    throw new PsigException(Constantes.GetDescripcion(200) + Environment.NewLine + @"No encontré: " + fKeyDesc, 200);
+                    throw new PsigException(Constantes.GetDescripcion(Constantes.Exception) + Environment.NewLine + @"No encontré: " + fKeyDesc, Constantes.Exception);
                 }
                 String fServiceName = (String)fRegistroNetwork.GetValue("ServiceName");
                 String fDescription = (String)fRegistroNetwork.GetValue("Description");
@@ -650,7 +650,7 @@ namespace UtilesGenerales
                 fRegistroInterfazTcpIp = fRegistroMaquina.OpenSubKey(fKeyInterfazTcpIp);
                 if (fRegistroInterfazTcpIp == null)
                 {
-                    throw new PsigException(Constantes.GetDescripcion(200) + Environment.NewLine + @"No encontré: " + fKeyInterfazTcpIp, 200);
+                    throw new PsigException(Constantes.GetDescripcion(Constantes.Exception) + Environment.NewLine + @"No encontré: " + fKeyInterfazTcpIp, Constantes.Exception);
                 }
                 String[] fIps = (String[])fRegistroInterfazTcpIp.GetValue("IPAddress");
                 if (fIps != null)
@@ -688,7 +688,7 @@ namespace UtilesGenerales
             {
                 return fIP;
             }
-            throw new PsigException(Constantes.GetDescripcion(200) + Environment.NewLine + @"No encontré IP", 200);
+            throw new PsigException(Constantes.GetDescripcion(Constantes.Exception) + Environment.NewLine + @"No encontré IP", Constantes.Exception);
         }
 
         /// <summary>
