@@ -122,21 +122,21 @@ namespace UtilesGenerales
 
         public static string GetConnectionStringSistema(string pMotor,string pServidor,int pPuerto,string pBaseDeDatos,string pUsuario,string pClave)
         {
-            String _mySqlString;
+            String fConnectionString;
             if ("SQLSERVER" == pMotor)
             {
-                _mySqlString = "metadata=res://*/SevenDatos.csdl|res://*/SevenDatos.SevenDatosSQL.ssdl|res://*/SevenDatos.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
+                fConnectionString = "metadata=res://*/SevenDatos.csdl|res://*/SevenDatos.SevenDatosSQL.ssdl|res://*/SevenDatos.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
                     + pServidor + (pPuerto > 0 ? "," + pPuerto.ToString() : "") + ";initial catalog=" + pBaseDeDatos + ";persist security info=True;user id=" + pUsuario + ";password=" + pClave +
                     ";MultipleActiveResultSets=True\";";
             }
             else if ("POSTGRES" == pMotor)
             {
-                _mySqlString = "metadata=res://*/SevenDatos.csdl|res://*/SevenDatos.SevenDatosPG.ssdl|res://*/SevenDatos.msl;provider=Npgsql;provider connection string=\"Server =" + pServidor + (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + 
+                fConnectionString = "metadata=res://*/SevenDatos.csdl|res://*/SevenDatos.SevenDatosPG.ssdl|res://*/SevenDatos.msl;provider=Npgsql;provider connection string=\"Server =" + pServidor + (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + 
                     ";CommandTimeout=0;MaxPoolSize=150;Database =" + pBaseDeDatos + ";user id=" + pUsuario + ";password=" + pClave + "; \"";
             }
             else if ("MYSQL" == pMotor)
             {
-                _mySqlString = "metadata=res://*/SevenDatos.csdl|res://*/SevenDatos.SevenDatosMYSQL.ssdl|res://*/SevenDatos.msl;provider=mysql.data.mysqlclient;" +
+                fConnectionString = "metadata=res://*/SevenDatos.csdl|res://*/SevenDatos.SevenDatosMYSQL.ssdl|res://*/SevenDatos.msl;provider=mysql.data.mysqlclient;" +
                     "provider connection string=\";Server=" + pServidor + (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + ";Database= " + pBaseDeDatos +
                     "; uid=" + pUsuario + ";Pwd=" + pClave + ";default command timeout=0 ;Allow User Variables=True \"";
            }
@@ -148,7 +148,7 @@ namespace UtilesGenerales
 
 
 
-            return _mySqlString;
+            return fConnectionString;
         }
 
         public static string GetLockMotor(string pMotor)
@@ -177,24 +177,24 @@ namespace UtilesGenerales
         }
         public static string GetConnectionStringEmpresa(string pMotor, string pServidor, int pPuerto, string pBaseDeDatos, string pUsuario, string pClave)
         {
-            String _mySqlString;
+            String fConnectionString;
             if ("SQLSERVER" == pMotor)
             {
-                _mySqlString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.ssdl|res://*/PsigDatos.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
+                fConnectionString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.ssdl|res://*/PsigDatos.msl;provider=System.Data.SqlClient;provider connection string=\"data source="
                     + pServidor + (pPuerto > 0 ? "," + pPuerto.ToString() : "") + ";initial catalog=" + pBaseDeDatos + ";persist security info=True;user id=" + pUsuario + ";password=" + pClave + 
                     ";MultipleActiveResultSets=True\";";
             }
             else if ("POSTGRES" == pMotor)
             {
-                _mySqlString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.PsigDatosPG.ssdl|res://*/PsigDatos.msl;provider=Npgsql;provider connection string=\"Server =" + pServidor +  (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + 
+                fConnectionString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.PsigDatosPG.ssdl|res://*/PsigDatos.msl;provider=Npgsql;provider connection string=\"Server =" + pServidor +  (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + 
                     ";CommandTimeout=0;MaxPoolSize=150;Database =" + pBaseDeDatos + ";user id=" + pUsuario + ";password=" + pClave + "; \"";
             }
             else if ("MYSQL" == pMotor)
             {
-                _mySqlString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.PsigDatosMySQL.ssdl|res://*/PsigDatos.msl;provider=mysql.data.mysqlclient;provider connection string=\";Server="+ pServidor + (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + 
+                fConnectionString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.PsigDatosMySQL.ssdl|res://*/PsigDatos.msl;provider=mysql.data.mysqlclient;provider connection string=\";Server="+ pServidor + (pPuerto > 0 ? ";Port=" + pPuerto.ToString() : "") + 
                     ";Database= " + pBaseDeDatos + "; uid=" + pUsuario + ";Pwd=" + pClave + ";default command timeout=0 ;Allow User Variables=True \"";
             }else if ("INFORMIX"== pMotor){
-                _mySqlString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.PsigDatosIFX.ssdl|res://*/PsigDatos.msl;provider=IBM.Data.DB2;provider connection string=\"password=" + pClave + ";user id=" + pUsuario + ";Server=" + pServidor + ";Database=" + pBaseDeDatos + ";\"";
+                fConnectionString = "metadata=res://*/PsigDatos.csdl|res://*/PsigDatos.PsigDatosIFX.ssdl|res://*/PsigDatos.msl;provider=IBM.Data.DB2;provider connection string=\"password=" + pClave + ";user id=" + pUsuario + ";Server=" + pServidor + ";Database=" + pBaseDeDatos + ";\"";
             }
             else if ("ORACLE" == pMotor)
             {
@@ -204,7 +204,7 @@ namespace UtilesGenerales
             {
                 throw new NotImplementedException();
             }
-            return _mySqlString;
+            return fConnectionString;
         }
     }
     

@@ -563,10 +563,10 @@ namespace UtilesGenerales
         public static List<ClassInformation> GetImplementsOfInterface(string pStartWith, Type pTypeInterface)
         {
             List<ClassInformation> alClasses = new List<ClassInformation>();
-            String pRutaBin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin");
-            pStartWith = pRutaBin + Path.DirectorySeparatorChar + pStartWith;
-            string[] pArchivos = Directory.GetFiles(pRutaBin);
-            foreach (string s in pArchivos.Where(s => s.StartsWith(pStartWith)))
+            String fRutaBin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin");
+            pStartWith = fRutaBin + Path.DirectorySeparatorChar + pStartWith;
+            string[] fArchivos = Directory.GetFiles(fRutaBin);
+            foreach (string s in fArchivos.Where(s => s.StartsWith(pStartWith)))
             {
                 Assembly fAssembly = Assembly.LoadFile(s);
                 foreach (Type t in fAssembly.GetTypes())

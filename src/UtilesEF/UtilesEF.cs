@@ -239,13 +239,13 @@ namespace UtilesEF
         /// </summary>
         private static ModificacionesEntidades GetModificacionesEntidades(string pNombreEntidad, List<PkEntidad> pListaPkEntidad, List<ModificacionesCamposEntidades> pListaCamposValores, string pPrograma, long pIdUsuario)
         {
-            ModificacionesEntidades pMe = new ModificacionesEntidades();
-            pMe.Entidad = pNombreEntidad;
-            pMe.PkEntidad = GetEntityKeys(pListaPkEntidad);
-            pMe.Programa = pPrograma;
-            pMe.IdUsuario = pIdUsuario;
-            pMe.Campo = JsonConvert.SerializeObject(pListaCamposValores, Formatting.None, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
-            return pMe;
+            ModificacionesEntidades me = new ModificacionesEntidades();
+            me.Entidad = pNombreEntidad;
+            me.PkEntidad = GetEntityKeys(pListaPkEntidad);
+            me.Programa = pPrograma;
+            me.IdUsuario = pIdUsuario;
+            me.Campo = JsonConvert.SerializeObject(pListaCamposValores, Formatting.None, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
+            return me;
         }
 
         /// <summary>
