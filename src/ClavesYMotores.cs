@@ -112,9 +112,7 @@ namespace UtilesGenerales
             string tipodoc = null;
             if (!UtilesGral.EsEspaciosOVacioONull(tipoDoc))
             {
-                string anteriorTipodoc = tipoDoc;
-
-                foreach (char caracter in anteriorTipodoc)
+                foreach (char caracter in tipoDoc)
                 {
                     string caracterTipoDoc = caracter.ToString();
                     if (caracter == ',')

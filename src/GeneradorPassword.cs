@@ -98,7 +98,7 @@ namespace UtilesGenerales
             int i = 0;
             while (i <pResultLinea.Length && i < mLargoMatriz)
             {
-                pMatriz[pX, i] = int.Parse(pResultLinea[i].ToString() ?? "");
+                pMatriz[pX, i] = int.Parse(pResultLinea[i].ToString());
                 i = i + 1;
             }
             //Luego lleno lo demas con 0 si es que queda  menos de 6

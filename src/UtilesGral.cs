@@ -158,9 +158,9 @@ namespace UtilesGenerales
         {
             TimeSpan fHora = DateTime.Now.TimeOfDay;
             return
-                Convert.ToInt32(fHora.Hours) * 10000 +
-                Convert.ToInt32(fHora.Minutes) * 100 +
-                Convert.ToInt32(fHora.Seconds);
+                fHora.Hours * 10000 +
+                fHora.Minutes * 100 +
+                fHora.Seconds;
         }
 
         /// <summary>
@@ -171,18 +171,17 @@ namespace UtilesGenerales
         {
             TimeSpan fHora = DateTime.Now.TimeOfDay;
             return
-                Convert.ToInt32(fHora.Hours) * 1000000 +
-                Convert.ToInt32(fHora.Minutes) * 10000 +
-                Convert.ToInt32(fHora.Seconds) * 100 +
-                (Convert.ToInt32(fHora.Milliseconds) / 10);
+                fHora.Hours * 1000000 +
+                fHora.Minutes * 10000 +
+                fHora.Seconds * 100 +
+                (fHora.Milliseconds / 10);
         }
 
         public static string GetTerminal()
         {
             try
             {
-                String[] ipArray = null;
-                ipArray = GetIPString().Split('.');
+                String[] ipArray = GetIPString().Split('.');
                 for (int i = 0; i < ipArray.Length; i++)
                 {
                     // An octet of 0 is replaced by 256 so that no character has code point zero.
@@ -192,17 +191,16 @@ namespace UtilesGenerales
                 }
                 // Requires a dotted string with at least four parts. GetIPString only returns IPv4
                 // text, so this holds.
-                String codigo = Char.ConvertFromUtf32(int.Parse(ipArray[1])).ToString() + Char.ConvertFromUtf32(int.Parse(ipArray[2])).ToString() + Char.ConvertFromUtf32(int.Parse(ipArray[3])).ToString();
+                String codigo = Char.ConvertFromUtf32(int.Parse(ipArray[1])) + Char.ConvertFromUtf32(int.Parse(ipArray[2])) + Char.ConvertFromUtf32(int.Parse(ipArray[3]));
 
                 Encoding encUTF8 = Encoding.UTF8;
                 Encoding encLatin1 = Encoding.GetEncoding(1252);            //Windows-1252 (Latin-1)
 
                 //Obtenemos los bytes UTF8 del codigo
                 Byte[] encodedBytes = encUTF8.GetBytes(codigo);
-                Byte[] arrConvert = new byte[3];
 
                 //Convertimos de UTF8 a Latin-1
-                arrConvert = Encoding.Convert(encUTF8, encLatin1, encodedBytes);
+                Byte[] arrConvert = Encoding.Convert(encUTF8, encLatin1, encodedBytes);
                 String aux = "";
                 for (int i = 0; i < 3; i++)
                 {
@@ -381,8 +379,8 @@ namespace UtilesGenerales
             DateTime fRet;
             //yyyy mm dd
             int fDay = pFechaInt % 100;
-            int fYear = (int)pFechaInt / 10000;
-            int fMonth = (int)(pFechaInt / 100) % 100;
+            int fYear = pFechaInt / 10000;
+            int fMonth = (pFechaInt / 100) % 100;
 
             try
             {
@@ -416,7 +414,7 @@ namespace UtilesGenerales
             //dd mm yyyy
             int fDay = pFechaInt / 1000000;
             int fYear = pFechaInt % 10000;
-            int fMonth = (int)(pFechaInt / 10000) % 100;
+            int fMonth = (pFechaInt / 10000) % 100;
 
             try
             {
@@ -1105,8 +1103,6 @@ namespace UtilesGenerales
         public static string GetConnectionStringEncriptado(bool pManeraTradicional, string pNombreAlternativoDat, string pURL)
         {
             const string rutaDeployments = "ZALLENIX-Deployments\\";
-            UtilesGenerales.Encriptar.CEncriptador fEncriptador = new UtilesGenerales.Encriptar.CEncriptador();
-            XmlDocument fDoc = new XmlDocument();
             if (pManeraTradicional == true)
             {
                 return System.IO.File.ReadAllText(System.AppDomain.CurrentDomain.BaseDirectory + @"DatosBDSistema.dat");
